@@ -129,7 +129,7 @@ namespace Simple_Serial_VS2013
                         {
                             TextBox_System_Log.Text = (PortName + Environment.NewLine + BaudRate);     /* Updates Log TextBox  with Information */
                             TextBox_System_Log.Text = TextBox_System_Log.Text + Environment.NewLine + (msg_Tx + "  Written to Port");
-                            TextBox_System_Log.Text = msg_Rx;
+                            TextBox_System_Log.Text = TextBox_System_Log.Text + Environment.NewLine + msg_Rx;
                         }
                     }
                     else
@@ -153,10 +153,18 @@ namespace Simple_Serial_VS2013
                     Button_Receive_Data.Enabled = true;
                     Button_Transmit_Data.Enabled = true;
                 }
+                catch (System.IO.IOException ex)
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.ToString());
+                    sp.Close();
+                    Button_Receive_Data.Enabled = true;
+                    Button_Transmit_Data.Enabled = true;
+                }
             }
             else
             {
                 System.Windows.Forms.MessageBox.Show("Please enter Device Name !!");    /*Display Message */
+                Button_Receive_Data.Enabled = true;
                 Button_Transmit_Data.Enabled = true;
             }
         }
@@ -245,6 +253,12 @@ namespace Simple_Serial_VS2013
        
                 System.Windows.Forms.MessageBox.Show(sp.ReadTimeout + " milliSeconds Passed" + Environment.NewLine + "Operation Timed Out");
                 TextBox_System_Log.Text = sp.ReadTimeout + " milliSeconds Passed" + Environment.NewLine + "Operation Timed Out";
+                sp.Close();
+                Button_Transmit_Data.Enabled = true;
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
                 sp.Close();
                 Button_Transmit_Data.Enabled = true;
             }
@@ -366,7 +380,7 @@ namespace Simple_Serial_VS2013
                         {
                             TextBox_System_Log.Text = (PortName + Environment.NewLine + BaudRate);     /* Updates Log TextBox  with Information */
                             TextBox_System_Log.Text = TextBox_System_Log.Text + Environment.NewLine + (msg_Tx + "  Written to Port");
-                            TextBox_System_Log.Text = msg_Rx;
+                            TextBox_System_Log.Text = TextBox_System_Log.Text + Environment.NewLine + msg_Rx;
                         }
                     }
                     else
@@ -388,10 +402,18 @@ namespace Simple_Serial_VS2013
                     Button_PinCode_Read.Enabled = true;
                     Button_PinCode_Write.Enabled = true;
                 }
+                catch (System.IO.IOException ex)
+                {
+                    System.Windows.Forms.MessageBox.Show(ex.ToString());
+                    sp.Close();
+                    Button_PinCode_Read.Enabled = true;
+                    Button_PinCode_Write.Enabled = true;
+                }
             }
             else
             {
                 System.Windows.Forms.MessageBox.Show("Pin Code must be 4 digits !");    /*Display Message */
+                Button_PinCode_Read.Enabled = true;
                 Button_PinCode_Write.Enabled = true;
             }
         }
@@ -478,6 +500,12 @@ namespace Simple_Serial_VS2013
                 
                 System.Windows.Forms.MessageBox.Show(sp.ReadTimeout + " milliSeconds Passed" + Environment.NewLine + "Operation Timed Out");
                 TextBox_System_Log.Text = sp.ReadTimeout + " milliSeconds Passed" + Environment.NewLine + "Operation Timed Out";
+                sp.Close();
+                Button_PinCode_Write.Enabled = true;
+            }
+            catch (System.IO.IOException ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.ToString());
                 sp.Close();
                 Button_PinCode_Write.Enabled = true;
             }
