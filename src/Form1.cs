@@ -10,7 +10,7 @@ namespace Simple_Serial_VS2013
 {
     public partial class Form1 : Form
     {
-        private string Selected_Port_Baudrate;
+        private string Selected_Port_Text;
 
 
 
@@ -28,10 +28,9 @@ namespace Simple_Serial_VS2013
         }
         private void ComboBox_Available_SerialPorts_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            // Holds the port name with " Selected" appended, e.g. "COM3 Selected". No baud rate is
-            // stored here.
-            Selected_Port_Baudrate = ComboBox_Available_SerialPorts.SelectedItem.ToString() + " Selected";
-            TextBox_System_Log.Text = Selected_Port_Baudrate;
+            // Holds the port name with " Selected" appended, e.g. "COM3 Selected".
+            Selected_Port_Text = ComboBox_Available_SerialPorts.SelectedItem.ToString() + " Selected";
+            TextBox_System_Log.Text = Selected_Port_Text;
             GroupBox_Serial_Transmit.Enabled = true; /* "User is allowed to transmit data once ComPort is selected" */
             GroupBox_Pin_Code_Edit.Enabled = true;
         }
