@@ -232,7 +232,7 @@ namespace Simple_Serial_VS2013
                     // gives "Name". When the line has no 'A', IndexOf returns -1, the start index
                     // becomes 0 and the whole line is kept. ReadLine drops the "\n", but a "\r"
                     // before it stays in the text.
-                    TextBox_Data_Transmitted.Text = msg_Rx.Substring(msg_Rx.IndexOf("A") + 1); ;
+                    TextBox_Data_Transmitted.Text = msg_Rx.Substring(msg_Rx.IndexOf("A") + 1);
                     sp.Close();
                     TextBox_System_Log.Text = TextBox_System_Log.Text + Environment.NewLine + msg_Rx + "  Received from Port";
                     Button_Transmit_Data.Enabled = true;
